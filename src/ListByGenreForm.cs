@@ -1,4 +1,5 @@
 using System;
+using MoviePlay;
 using System.Windows.Forms;
 
 public class ListByGenreForm : Form

@@ -68,6 +68,7 @@ namespace MoviePlay
             this.FileSizeTextBox = new System.Windows.Forms.TextBox();
             this.ResolutionTextBox = new System.Windows.Forms.TextBox();
             this.PosterPictureBox = new System.Windows.Forms.PictureBox();
+            this.DeletePosterButton = new System.Windows.Forms.Button();
             this.MovieFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.QualityComboBox = new System.Windows.Forms.ComboBox();
             this.MoviesTableAdapter1 = new MoviePlay.MoviesDataSetTableAdapters.MoviesTableAdapter();
@@ -370,6 +371,7 @@ namespace MoviePlay
             this.MovieFileTextBox.Name = "MovieFileTextBox";
             this.MovieFileTextBox.Size = new System.Drawing.Size(349, 20);
             this.MovieFileTextBox.TabIndex = 17;
+            this.MovieFileTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.MovieFileTextBox_Validating);
             // 
             // TrailerFileTextBox
             // 
@@ -439,6 +441,16 @@ namespace MoviePlay
             this.PosterPictureBox.TabIndex = 0;
             this.PosterPictureBox.TabStop = false;
             // 
+            // DeletePosterButton
+            // 
+            this.DeletePosterButton.Location = new System.Drawing.Point(12, 200);
+            this.DeletePosterButton.Name = "DeletePosterButton";
+            this.DeletePosterButton.Size = new System.Drawing.Size(136, 23);
+            this.DeletePosterButton.TabIndex = 31;
+            this.DeletePosterButton.Text = "Delete Poster";
+            this.DeletePosterButton.UseVisualStyleBackColor = true;
+            this.DeletePosterButton.Click += new System.EventHandler(this.DeletePosterButton_Click);
+            // 
             // MovieFileDialog
             // 
             this.MovieFileDialog.Title = "Select the movie file";
@@ -470,6 +482,7 @@ namespace MoviePlay
             this.ClientSize = new System.Drawing.Size(480, 370);
             this.Controls.Add(this.QualityComboBox);
             this.Controls.Add(this.PosterPictureBox);
+            this.Controls.Add(this.DeletePosterButton);
             this.Controls.Add(this.MovieFileButton);
             this.Controls.Add(IMDBNoLabel);
             this.Controls.Add(TypeLabel);
@@ -545,6 +558,7 @@ namespace MoviePlay
         internal System.Windows.Forms.OpenFileDialog MovieFileDialog;
         internal System.Windows.Forms.ToolStripButton GetIMDBNoButton;
         internal System.Windows.Forms.PictureBox PosterPictureBox;
+        internal System.Windows.Forms.Button DeletePosterButton;
         internal System.Windows.Forms.ComboBox QualityComboBox;
         internal MoviePlay.MoviesDataSetTableAdapters.MoviesTableAdapter MoviesTableAdapter1;
         internal System.Windows.Forms.BindingSource movieDetailsBindingSource;

@@ -110,7 +110,7 @@ namespace MoviePlay
          {
              // The poster is named by the IMDB number inside the Images folder beside the program;
              // with an empty number the name is just ".jpg".
-             PosterFileName = Application.StartupPath + "\\Images\\" + IMDBNoTextBox.Text + ".jpg";
+             PosterFileName = Path.Combine(Application.StartupPath, "Images", IMDBNoTextBox.Text + ".jpg");
 
              // A missing poster leaves the picture box as it was.
              if (File.Exists(PosterFileName))

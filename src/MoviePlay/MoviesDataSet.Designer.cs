@@ -7,10 +7,159 @@ namespace MoviePlay {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class MoviesDataSet : global::System.Data.DataSet {
+        private MoviesDataTable tableMovies;
+        
+        private vAverageFileSizeDataTable tablevAverageFileSize;
+        
+        private vCountByAudioDataTable tablevCountByAudio;
+        
+        private vCountByResolutionDataTable tablevCountByResolution;
+        
+        private vCountByYearDataTable tablevCountByYear;
+        
+        private vDirectorsListDataTable tablevDirectorsList;
+        
+        private vLargest10ListDataTable tablevLargest10List;
+        
+        private vNoIMDBNoListDataTable tablevNoIMDBNoList;
+        
+        private vReleaseYearsListDataTable tablevReleaseYearsList;
+        
+        private vSmallest10ListDataTable tablevSmallest10List;
+        
+        private vSumTotalDiskSpaceDataTable tablevSumTotalDiskSpace;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public MoviesDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public MoviesDataTable Movies {
+            get {
+                return this.tableMovies;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public vDirectorsListDataTable vDirectorsList {
+            get {
+                return this.tablevDirectorsList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public vReleaseYearsListDataTable vReleaseYearsList {
+            get {
+                return this.tablevReleaseYearsList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "MoviesDataSet";
+            this.Namespace = "http://tempuri.org/MoviesDataSet.xsd";
+            this.tableMovies = new MoviesDataTable();
+            base.Tables.Add(this.tableMovies);
+            this.tablevAverageFileSize = new vAverageFileSizeDataTable();
+            base.Tables.Add(this.tablevAverageFileSize);
+            this.tablevCountByAudio = new vCountByAudioDataTable();
+            base.Tables.Add(this.tablevCountByAudio);
+            this.tablevCountByResolution = new vCountByResolutionDataTable();
+            base.Tables.Add(this.tablevCountByResolution);
+            this.tablevCountByYear = new vCountByYearDataTable();
+            base.Tables.Add(this.tablevCountByYear);
+            this.tablevDirectorsList = new vDirectorsListDataTable();
+            base.Tables.Add(this.tablevDirectorsList);
+            this.tablevLargest10List = new vLargest10ListDataTable();
+            base.Tables.Add(this.tablevLargest10List);
+            this.tablevNoIMDBNoList = new vNoIMDBNoListDataTable();
+            base.Tables.Add(this.tablevNoIMDBNoList);
+            this.tablevReleaseYearsList = new vReleaseYearsListDataTable();
+            base.Tables.Add(this.tablevReleaseYearsList);
+            this.tablevSmallest10List = new vSmallest10ListDataTable();
+            base.Tables.Add(this.tablevSmallest10List);
+            this.tablevSumTotalDiskSpace = new vSumTotalDiskSpaceDataTable();
+            base.Tables.Add(this.tablevSumTotalDiskSpace);
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void MoviesRowChangeEventHandler(object sender, MoviesRowChangeEvent e);
+        
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class MoviesDataTable : global::System.Data.TypedTableBase<MoviesRow> {
+            
+            private global::System.Data.DataColumn columnMovie;
+            
+            private global::System.Data.DataColumn columnDirector;
+            
+            private global::System.Data.DataColumn columnGenre;
+            
+            private global::System.Data.DataColumn columnReleaseYear;
+            
+            private global::System.Data.DataColumn columnActors;
+            
+            private global::System.Data.DataColumn columnTagLine;
+            
+            private global::System.Data.DataColumn columnPlotLine;
+            
+            private global::System.Data.DataColumn columnType;
+            
+            private global::System.Data.DataColumn columnQuality;
+            
+            private global::System.Data.DataColumn columnMovieFile;
+            
+            private global::System.Data.DataColumn columnTrailerFile;
+            
+            private global::System.Data.DataColumn columnRunTime;
+            
+            private global::System.Data.DataColumn columnAudio;
+            
+            private global::System.Data.DataColumn columnVideo;
+            
+            private global::System.Data.DataColumn columnFileSize;
+            
+            private global::System.Data.DataColumn columnResolution;
+            
+            private global::System.Data.DataColumn columnIMDBNo;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MoviesDataTable() {
+                this.TableName = "Movies";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MovieColumn {
+                get {
+                    return this.columnMovie;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IMDBNoColumn {
+                get {
+                    return this.columnIMDBNo;
+                }
+            }
+            
+            public event MoviesRowChangeEventHandler ap;
+            
+            public event MoviesRowChangeEventHandler aq;
+            
+            public event MoviesRowChangeEventHandler ar;
+            
+            public event MoviesRowChangeEventHandler at;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MoviesRow AddMoviesRow(string Movie, string Director, string Genre, string ReleaseYear, string Actors, string TagLine, string PlotLine, string Type, string Quality, string MovieFile, string TrailerFile, string RunTime, string Audio, string Video, int FileSize, string Resolution, string IMDBNo) {
@@ -247,6 +396,42 @@ namespace MoviePlay {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class MoviesRow : global::System.Data.DataRow {
             private MoviesDataTable tableMovies;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MoviesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableMovies = ((MoviesDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Movie {
+                get {
+                    try {
+                        return ((string)(this[this.tableMovies.MovieColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Movie\' in table \'Movies\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMovies.MovieColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string IMDBNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableMovies.IMDBNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IMDBNo\' in table \'Movies\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMovies.IMDBNoColumn] = value;
+                }
+            }
         }
         
         /// <summary>
@@ -798,7 +983,648 @@ namespace MoviePlay {
                 this[this.tablevSumTotalDiskSpace.TotalSizeColumn] = global::System.Convert.DBNull;
             }
         }
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class vAverageFileSizeDataTable : global::System.Data.TypedTableBase<vAverageFileSizeRow> {
+            
+            private global::System.Data.DataColumn columnAverageSize;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public vAverageFileSizeDataTable() {
+                this.TableName = "vAverageFileSize";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AverageSizeColumn {
+                get {
+                    return this.columnAverageSize;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnAverageSize = new global::System.Data.DataColumn("AverageSize", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAverageSize);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new vAverageFileSizeRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(vAverageFileSizeRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class vCountByAudioDataTable : global::System.Data.TypedTableBase<vCountByAudioRow> {
+            
+            private global::System.Data.DataColumn columnAudo_BitRate;
+            
+            private global::System.Data.DataColumn columnTotal;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public vCountByAudioDataTable() {
+                this.TableName = "vCountByAudio";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Audo_BitRateColumn {
+                get {
+                    return this.columnAudo_BitRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TotalColumn {
+                get {
+                    return this.columnTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnAudo_BitRate = new global::System.Data.DataColumn("Audo BitRate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAudo_BitRate);
+                this.columnTotal = new global::System.Data.DataColumn("Total", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotal);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new vCountByAudioRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(vCountByAudioRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class vCountByResolutionDataTable : global::System.Data.TypedTableBase<vCountByResolutionRow> {
+            
+            private global::System.Data.DataColumn columnResolution;
+            
+            private global::System.Data.DataColumn columnTotal;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public vCountByResolutionDataTable() {
+                this.TableName = "vCountByResolution";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ResolutionColumn {
+                get {
+                    return this.columnResolution;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TotalColumn {
+                get {
+                    return this.columnTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnResolution = new global::System.Data.DataColumn("Resolution", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnResolution);
+                this.columnTotal = new global::System.Data.DataColumn("Total", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotal);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new vCountByResolutionRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(vCountByResolutionRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class vCountByYearDataTable : global::System.Data.TypedTableBase<vCountByYearRow> {
+            
+            private global::System.Data.DataColumn columnReleaseYear;
+            
+            private global::System.Data.DataColumn columnTotal;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public vCountByYearDataTable() {
+                this.TableName = "vCountByYear";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReleaseYearColumn {
+                get {
+                    return this.columnReleaseYear;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TotalColumn {
+                get {
+                    return this.columnTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnReleaseYear = new global::System.Data.DataColumn("ReleaseYear", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReleaseYear);
+                this.columnTotal = new global::System.Data.DataColumn("Total", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotal);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new vCountByYearRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(vCountByYearRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class vDirectorsListDataTable : global::System.Data.TypedTableBase<vDirectorsListRow> {
+            
+            private global::System.Data.DataColumn columnDirector;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public vDirectorsListDataTable() {
+                this.TableName = "vDirectorsList";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DirectorColumn {
+                get {
+                    return this.columnDirector;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnDirector = new global::System.Data.DataColumn("Director", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDirector);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new vDirectorsListRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(vDirectorsListRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class vLargest10ListDataTable : global::System.Data.TypedTableBase<vLargest10ListRow> {
+            
+            private global::System.Data.DataColumn columnMovie;
+            
+            private global::System.Data.DataColumn columnFileSize;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public vLargest10ListDataTable() {
+                this.TableName = "vLargest10List";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MovieColumn {
+                get {
+                    return this.columnMovie;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FileSizeColumn {
+                get {
+                    return this.columnFileSize;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnMovie = new global::System.Data.DataColumn("Movie", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMovie);
+                this.columnFileSize = new global::System.Data.DataColumn("FileSize", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFileSize);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new vLargest10ListRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(vLargest10ListRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class vNoIMDBNoListDataTable : global::System.Data.TypedTableBase<vNoIMDBNoListRow> {
+            
+            private global::System.Data.DataColumn columnMovie;
+            
+            private global::System.Data.DataColumn columnIMDBNo;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public vNoIMDBNoListDataTable() {
+                this.TableName = "vNoIMDBNoList";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MovieColumn {
+                get {
+                    return this.columnMovie;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IMDBNoColumn {
+                get {
+                    return this.columnIMDBNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnMovie = new global::System.Data.DataColumn("Movie", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMovie);
+                this.columnIMDBNo = new global::System.Data.DataColumn("IMDBNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIMDBNo);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new vNoIMDBNoListRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(vNoIMDBNoListRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class vReleaseYearsListDataTable : global::System.Data.TypedTableBase<vReleaseYearsListRow> {
+            
+            private global::System.Data.DataColumn columnReleaseYear;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public vReleaseYearsListDataTable() {
+                this.TableName = "vReleaseYearsList";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReleaseYearColumn {
+                get {
+                    return this.columnReleaseYear;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnReleaseYear = new global::System.Data.DataColumn("ReleaseYear", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReleaseYear);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new vReleaseYearsListRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(vReleaseYearsListRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class vSmallest10ListDataTable : global::System.Data.TypedTableBase<vSmallest10ListRow> {
+            
+            private global::System.Data.DataColumn columnMovie;
+            
+            private global::System.Data.DataColumn columnFileSize;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public vSmallest10ListDataTable() {
+                this.TableName = "vSmallest10List";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MovieColumn {
+                get {
+                    return this.columnMovie;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FileSizeColumn {
+                get {
+                    return this.columnFileSize;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnMovie = new global::System.Data.DataColumn("Movie", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMovie);
+                this.columnFileSize = new global::System.Data.DataColumn("FileSize", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFileSize);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new vSmallest10ListRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(vSmallest10ListRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class vSumTotalDiskSpaceDataTable : global::System.Data.TypedTableBase<vSumTotalDiskSpaceRow> {
+            
+            private global::System.Data.DataColumn columnTotalSize;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public vSumTotalDiskSpaceDataTable() {
+                this.TableName = "vSumTotalDiskSpace";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TotalSizeColumn {
+                get {
+                    return this.columnTotalSize;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTotalSize = new global::System.Data.DataColumn("TotalSize", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotalSize);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new vSumTotalDiskSpaceRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(vSumTotalDiskSpaceRow);
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class MoviesRowChangeEvent : global::System.EventArgs {
+            
+            private MoviesRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MoviesRowChangeEvent(MoviesRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MoviesRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
     }
 }
 
 #pragma warning restore 1591
+namespace MoviePlay.MoviesDataSetTableAdapters {
+    
+    
+    /// <summary>
+    ///Opens the SQLite database named by the MoviesConnectionString setting, creating its tables
+    ///and views from Schema.sql when the database does not hold them yet.
+    ///</summary>
+    internal static class MoviesConnection {
+        
+        public static global::Mono.Data.Sqlite.SqliteConnection Create() {
+            global::Mono.Data.Sqlite.SqliteConnection connection = new global::Mono.Data.Sqlite.SqliteConnection(global::MoviePlay.Properties.Settings.Default.MoviesConnectionString);
+            connection.Open();
+            try {
+                global::Mono.Data.Sqlite.SqliteCommand command = new global::Mono.Data.Sqlite.SqliteCommand("SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name = 'Movies'", connection);
+                if (((long)(command.ExecuteScalar())) == 0) {
+                    using (global::System.IO.StreamReader schema = new global::System.IO.StreamReader(typeof(MoviesConnection).Assembly.GetManifestResourceStream("MoviePlay.Schema.sql"))) {
+                        command.CommandText = schema.ReadToEnd();
+                    }
+                    command.ExecuteNonQuery();
+                }
+            }
+            finally {
+                connection.Close();
+            }
+            return connection;
+        }
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///The view adapters differ only in their query, so they share this class.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class SqliteTableAdapter<TDataTable> : global::System.ComponentModel.Component where TDataTable : global::System.Data.DataTable, new() {
+        
+        private readonly string _selectCommandText;
+        
+        private global::Mono.Data.Sqlite.SqliteDataAdapter _adapter;
+        
+        private global::Mono.Data.Sqlite.SqliteConnection _connection;
+        
+        protected SqliteTableAdapter(string selectCommandText) {
+            this._selectCommandText = selectCommandText;
+            this.ClearBeforeFill = true;
+        }
+        
+        protected global::Mono.Data.Sqlite.SqliteDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this._adapter = new global::Mono.Data.Sqlite.SqliteDataAdapter(this._selectCommandText, this.Connection);
+                }
+                return this._adapter;
+            }
+        }
+        
+        internal global::Mono.Data.Sqlite.SqliteConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this._connection = MoviesConnection.Create();
+                }
+                return this._connection;
+            }
+        }
+        
+        public bool ClearBeforeFill { get; set; }
+        
+        public virtual int Fill(TDataTable dataTable) {
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+        
+        public virtual TDataTable GetData() {
+            TDataTable dataTable = new TDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+    }
+    
+    public partial class MoviesTableAdapter : SqliteTableAdapter<MoviesDataSet.MoviesDataTable> {
+        
+        private static readonly string[] Columns = new string[] {
+                "Movie", "Director", "Genre", "ReleaseYear", "Actors", "TagLine", "PlotLine", "Type", "Quality",
+                "MovieFile", "TrailerFile", "RunTime", "Audio", "Video", "FileSize", "Resolution", "IMDBNo"};
+        
+        public MoviesTableAdapter() : 
+                base("SELECT " + string.Join(", ", Columns) + " FROM Movies") {
+        }
+        
+        /// <summary>
+        ///Writes the table's added, changed and deleted rows. A changed or deleted row is found by
+        ///its original title, the key that the forms use to find a movie.
+        ///</summary>
+        public virtual int Update(MoviesDataSet.MoviesDataTable dataTable) {
+            if ((this.Adapter.InsertCommand == null)) {
+                this.Adapter.InsertCommand = this.CreateCommand("INSERT INTO Movies (" + string.Join(", ", Columns) + ") VALUES (@" + string.Join(", @", Columns) + ")", Columns);
+                this.Adapter.UpdateCommand = this.CreateCommand("UPDATE Movies SET " + string.Join(", ", global::System.Array.ConvertAll(Columns, c => c + " = @" + c)) + " WHERE Movie = @Original_Movie", Columns);
+                this.Adapter.DeleteCommand = this.CreateCommand("DELETE FROM Movies WHERE Movie = @Original_Movie", new string[0]);
+            }
+            return this.Adapter.Update(dataTable);
+        }
+        
+        private global::Mono.Data.Sqlite.SqliteCommand CreateCommand(string commandText, string[] columns) {
+            global::Mono.Data.Sqlite.SqliteCommand command = new global::Mono.Data.Sqlite.SqliteCommand(commandText, this.Connection);
+            foreach (string column in columns) {
+                command.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("@" + column) { SourceColumn = column });
+            }
+            if (commandText.Contains("@Original_Movie")) {
+                command.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("@Original_Movie") { SourceColumn = "Movie", SourceVersion = global::System.Data.DataRowVersion.Original });
+            }
+            return command;
+        }
+    }
+    
+    public partial class vDirectorsListTableAdapter : SqliteTableAdapter<MoviesDataSet.vDirectorsListDataTable> {
+        public vDirectorsListTableAdapter() : base("SELECT Director FROM vDirectorsList") { }
+    }
+    
+    public partial class vReleaseYearsListTableAdapter : SqliteTableAdapter<MoviesDataSet.vReleaseYearsListDataTable> {
+        public vReleaseYearsListTableAdapter() : base("SELECT ReleaseYear FROM vReleaseYearsList") { }
+    }
+    
+    public partial class vSumTotalDiskSpaceTableAdapter : SqliteTableAdapter<MoviesDataSet.vSumTotalDiskSpaceDataTable> {
+        public vSumTotalDiskSpaceTableAdapter() : base("SELECT TotalSize FROM vSumTotalDiskSpace") { }
+    }
+    
+    public partial class vAverageFileSizeTableAdapter : SqliteTableAdapter<MoviesDataSet.vAverageFileSizeDataTable> {
+        public vAverageFileSizeTableAdapter() : base("SELECT AverageSize FROM vAverageFileSize") { }
+    }
+    
+    public partial class vCountByYearTableAdapter : SqliteTableAdapter<MoviesDataSet.vCountByYearDataTable> {
+        public vCountByYearTableAdapter() : base("SELECT ReleaseYear, Total FROM vCountByYear") { }
+    }
+    
+    public partial class vCountByResolutionTableAdapter : SqliteTableAdapter<MoviesDataSet.vCountByResolutionDataTable> {
+        public vCountByResolutionTableAdapter() : base("SELECT Resolution, Total FROM vCountByResolution") { }
+    }
+    
+    public partial class vCountByAudioTableAdapter : SqliteTableAdapter<MoviesDataSet.vCountByAudioDataTable> {
+        public vCountByAudioTableAdapter() : base("SELECT \"Audo BitRate\", Total FROM vCountByAudio") { }
+    }
+    
+    public partial class vLargest10ListTableAdapter : SqliteTableAdapter<MoviesDataSet.vLargest10ListDataTable> {
+        public vLargest10ListTableAdapter() : base("SELECT Movie, FileSize FROM vLargest10List") { }
+    }
+    
+    public partial class vSmallest10ListTableAdapter : SqliteTableAdapter<MoviesDataSet.vSmallest10ListDataTable> {
+        public vSmallest10ListTableAdapter() : base("SELECT Movie, FileSize FROM vSmallest10List") { }
+    }
+    
+    public partial class vNoIMDBNoListTableAdapter : SqliteTableAdapter<MoviesDataSet.vNoIMDBNoListDataTable> {
+        public vNoIMDBNoListTableAdapter() : base("SELECT Movie, IMDBNo FROM vNoIMDBNoList") { }
+    }
+}

@@ -347,6 +347,7 @@ namespace MoviePlay
             this.MoviesDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.MoviesDataGridView.Size = new System.Drawing.Size(587, 553);
             this.MoviesDataGridView.TabIndex = 1;
+            this.MoviesDataGridView.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.MoviesDataGridView_CellMouseDown);
             this.MoviesDataGridView.DoubleClick += new System.EventHandler(this.MoviesDataGridView_DoubleClick);
             // 
             // Poster

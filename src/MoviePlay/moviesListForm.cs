@@ -89,9 +89,9 @@ namespace MoviePlay
                 if (row.Cells["iMDBNoColumn"].Value != null)
                 {
                     //Load IMDB cover pics if they exist
-                    if (System.IO.File.Exists(Application.StartupPath + "\\Images\\" + row.Cells["iMDBNoColumn"].Value.ToString() + ".jpg"))
+                    if (System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "Images", row.Cells["iMDBNoColumn"].Value.ToString() + ".jpg")))
                     {
-                        row.Cells["Poster"].Value = Image.FromFile(Application.StartupPath + "\\Images\\" + row.Cells["iMDBNoColumn"].Value.ToString() + ".jpg");
+                        row.Cells["Poster"].Value = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Images", row.Cells["iMDBNoColumn"].Value.ToString() + ".jpg"));
                     }
 
                     //Display movie details per grid row
@@ -181,6 +181,13 @@ namespace MoviePlay
             // a message and no process is started.
             if (MoviesDataGridView.SelectedRows[0].Cells["MovieFile"].Value.ToString() != "")
             {
+                // With no external video player set, the built-in player opens on the chosen screen.
+                if (string.IsNullOrEmpty(AppOptions.VideoPlayer))
+                {
+                    PlayerForm Player = new PlayerForm(MoviesDataGridView.SelectedRows[0].Cells["MovieFile"].Value.ToString(), ScreensComboBox.SelectedIndex);
+                    Player.Show();
+                    return;
+                }
                 string VideoProcess;
                 // The file path is wrapped in quotes so that a path containing spaces reaches the
                 // player as a single argument.
@@ -323,7 +330,7 @@ namespace MoviePlay
             // shown.
             try
             {
-                paths.Add(Application.StartupPath + "\\Images\\" + MoviesDataGridView.SelectedRows[0].Cells["iMDBNoColumn"].Value.ToString() + ".jpg");
+                paths.Add(System.IO.Path.Combine(Application.StartupPath, "Images", MoviesDataGridView.SelectedRows[0].Cells["iMDBNoColumn"].Value.ToString() + ".jpg"));
                 Clipboard.SetFileDropList(paths);
             }
             catch (Exception)
@@ -333,9 +340,9 @@ namespace MoviePlay
 
         private void CopyPictureMenuItem_Click(object sender, EventArgs e)
         {
-            string PosterFilepath = Application.StartupPath + "\\Images\\";
+            string PosterFilepath = System.IO.Path.Combine(Application.StartupPath, "Images");
 
-            PosterFilepath += MoviesDataGridView.SelectedRows[0].Cells["iMDBNoColumn"].Value.ToString() + ".jpg";
+            PosterFilepath = System.IO.Path.Combine(PosterFilepath, MoviesDataGridView.SelectedRows[0].Cells["iMDBNoColumn"].Value.ToString() + ".jpg");
 
             // A missing or unreadable poster file makes Image.FromFile throw. The exception is
             // swallowed here, so the menu item simply does nothing.
@@ -361,7 +368,7 @@ namespace MoviePlay
 
                     if (SendToDialog.ShowDialog(this) == DialogResult.OK)
                     {
-                        string FilepathToCopyTo = SendToDialog.SelectedPath + "\\" + FileName;
+                        string FilepathToCopyTo = System.IO.Path.Combine(SendToDialog.SelectedPath, FileName);
                         // File.Copy is called without overwrite, so an existing file of the same
                         // name in the chosen folder makes the copy throw.
                         System.IO.File.Copy(MovieFilepath, FilepathToCopyTo);
