@@ -58,10 +58,13 @@ namespace MoviePlay
             if(FileSizeTextBox.Text == "" || FileSizeTextBox.Text == null)
             FileSizeTextBox.Text = "0";
 
-            // Order matters: Validate pushes control text into the row (FileSize updates on
+            // Order matters: ValidateChildren pushes every box's text into the row (FileSize updates on
             // validation), EndEdit commits the pending row, then Update writes to the database;
-            // reversing them would drop the last edits.
-            this.Validate();
+            // reversing them would drop the last edits. Mono implements neither Validate nor a pull
+            // of the boxes on EndEdit, and refreshes every box from the row when one box writes to a
+            // row that is not in edit, so the row is put in edit first.
+            ((System.Data.DataRowView)this.movieDetailsBindingSource.Current).BeginEdit();
+            this.ValidateChildren();
             this.movieDetailsBindingSource.EndEdit();
             this.MoviesTableAdapter1.Update(this.moviesDataSet1.Movies);
 
@@ -99,6 +102,8 @@ namespace MoviePlay
                 // A new blank row is added so the bound boxes edit a new record rather than an
                 // existing one.
                 this.movieDetailsBindingSource.AddNew();
+                // Mono's AddNew leaves the position where it was; the new row stands last.
+                this.movieDetailsBindingSource.MoveLast();
             }
 
             // This runs after the row is chosen or added, so it sees the bound file path.
@@ -245,7 +250,9 @@ namespace MoviePlay
             {
                 RunTimeTextBox.Text = "";
                 ResolutionTextBox.Text = "";
-                FileSizeTextBox.Text = "";
+                // The size box is bound to the integer FileSize column, and Mono validates every
+                // box when the form closes, so an empty size would keep the form from closing.
+                FileSizeTextBox.Text = "0";
                 AudioTextBox.Text = "";
                 VideoTextBox.Text = "";
             }
