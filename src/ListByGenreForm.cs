@@ -63,9 +63,9 @@ public class ListByGenreForm : Form
 		if (e.ColumnIndex == 2) {
 			string filter;
 			string resultTitle = GenreDataGrid.Rows[e.RowIndex].Cells[0].Value.ToString() + " Movies";
-			// The filter matches by prefix, so "Sci-Fi" becomes "Genre LIKE 'Sci-Fi%'" and also
-			// finds genre values that begin with that name.
-			filter = "Genre LIKE '" + GenreDataGrid.Rows[e.RowIndex].Cells[0].Value.ToString() + "%'";
+			// The filter matches the name anywhere in the Genre text, as the Total count does, so
+			// "Drama" becomes "Genre LIKE '%Drama%'" and also finds "Action, Drama".
+			filter = "Genre LIKE '%" + GenreDataGrid.Rows[e.RowIndex].Cells[0].Value.ToString() + "%'";
 			moviesListForm openGenreFilter = new moviesListForm(filter, resultTitle);
 			// Passing this makes the list an owned window. It is modeless, so several genre lists
 			// can be open together.

@@ -108,7 +108,8 @@ namespace MoviePlay.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                 {
-                    if (seen.Add(form) && queue.Count > 0)
+                    bool opened = seen.Add(form);
+                    if (opened && queue.Count > 0)
                     {
                         Action<Form> answer = queue.Dequeue();
                         form.BeginInvoke((Action)(() =>
@@ -124,7 +125,7 @@ namespace MoviePlay.Tests
                             }
                         }));
                     }
-                    else if (queue.Count == 0 && (DateTime.Now > deadline || !seen.Contains(form)))
+                    else if (opened || DateTime.Now > deadline)
                     {
                         faults.Add("unanswered: " + form.Text + " " + MessageText(form));
                         form.Close();
@@ -149,7 +150,7 @@ namespace MoviePlay.Tests
                 timer.Stop();
                 timer.Dispose();
             }
-            Assert.Empty(faults);
+            Assert.True(faults.Count == 0, string.Join("\n", faults));
             Assert.Empty(queue);
         }
 
