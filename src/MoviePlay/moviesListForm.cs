@@ -291,8 +291,10 @@ namespace MoviePlay
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Right)
             {
-                // Selects the row under a right-click so the context menu acts on it. MultiSelect
-                // is off, so SelectedRows[0] is that row.
+                // Selects the row under a right-click so the context menu acts on it. Making it the
+                // current row also moves the binding position, which Delete Movie removes, and
+                // clears the other rows' selection, which Mono keeps, so SelectedRows[0] is that row.
+                MoviesDataGridView.CurrentCell = MoviesDataGridView.Rows[e.RowIndex].Cells["Details"];
                 MoviesDataGridView.Rows[e.RowIndex].Selected = true;
             }
         }

@@ -1,0 +1,97 @@
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MoviePlay.Tests
+{
+    public class RowMenuTests : FormTest
+    {
+        private readonly string poster = Path.Combine(Application.StartupPath, "Images", "tt0000001.jpg");
+        private readonly string file;
+        private readonly moviesListForm list;
+
+        public RowMenuTests()
+        {
+            file = Path.Combine(Folder, "alien.avi");
+            File.WriteAllText(file, "film");
+            Directory.CreateDirectory(Path.GetDirectoryName(poster));
+            using (Bitmap image = new Bitmap(40, 60))
+            {
+                image.Save(poster, System.Drawing.Imaging.ImageFormat.Jpeg);
+            }
+            AddMovie("Alien", "Horror", "1979", file, imdbNo: "tt0000001");
+            AddMovie("Brazil", "Comedy", "1985", imdbNo: "tt0000002");
+            AddMovie("Casablanca", "", "1942", Path.Combine(Folder, "gone.avi"), imdbNo: "tt0000003");
+            list = Open(new moviesListForm());
+        }
+
+        public override void Dispose()
+        {
+            base.Dispose();
+            File.Delete(poster);
+        }
+
+        private void RightClick(int row)
+        {
+            typeof(DataGridView).GetMethod("OnCellMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(list.MoviesDataGridView, new object[] { new DataGridViewCellMouseEventArgs(1, row, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0)) });
+        }
+
+        private Color Marked(int row)
+        {
+            return list.MoviesDataGridView.Rows[row].Cells["Details"].Style.BackColor;
+        }
+
+        [Fact]
+        public void PostersAreFoundInTheImagesFolderAndCanBeDeleted()
+        {
+            Assert.Equal(40, ((Image)list.MoviesDataGridView.Rows[0].Cells["Poster"].Value).Width);
+            Assert.Null(list.MoviesDataGridView.Rows[1].Cells["Poster"].Value);
+
+            MovieDetailsForm details = Open(new MovieDetailsForm("Alien", true));
+            Assert.Equal(40, details.PosterPictureBox.Image.Width);
+            Modal.Answer(() => details.DeletePosterButton.PerformClick(), Modal.Message("Are you sure you want to delete the poster?", "Yes"));
+            Assert.False(File.Exists(poster));
+        }
+
+        [Fact]
+        public void TheRowMenuActsOnTheRowRightClicked()
+        {
+            RightClick(1);
+            Assert.Equal(1, list.MoviesDataGridView.SelectedRows[0].Index);
+            Assert.Equal(1, list.MoviesBindingSource.Position);
+            list.CopyTitleMenuItem.PerformClick();
+            Assert.Equal("Brazil", Clipboard.GetText());
+            list.CopyAllDetailsMenuItem.PerformClick();
+            Assert.Equal("Brazil\nGenre: Comedy\nRelease Year: 1985", Clipboard.GetText());
+
+            RightClick(0);
+            list.CopyPictureMenuItem.PerformClick();
+            // Mono puts the image on the X clipboard but cannot read one back.
+            Assert.True(Clipboard.ContainsImage());
+
+            string folder = Path.Combine(Folder, "copies");
+            Directory.CreateDirectory(folder);
+            list.SendToDialog.SelectedPath = folder;
+            Modal.Answer(() => list.SendToMenuItem.PerformClick(), dialog => Modal.Click(dialog, "OK"));
+            Assert.Equal("film", File.ReadAllText(Path.Combine(folder, "alien.avi")));
+
+            RightClick(2);
+            Modal.Answer(() => list.SendToMenuItem.PerformClick(), Modal.Message("The selected file does not exist."));
+        }
+
+        [Fact]
+        public void MissingDataAndMissingFilesAreMarkedOneKindAtATime()
+        {
+            list.MissingDataMenuItem.PerformClick();
+            Assert.Equal(new[] { Color.White, Color.White, Color.Pink }, Enumerable.Range(0, 3).Select(Marked));
+
+            list.MissingFilesMenuItem.PerformClick();
+            Assert.False(list.MissingDataMenuItem.Checked);
+            Assert.Equal(new[] { Color.White, Color.Pink, Color.White }, Enumerable.Range(0, 3).Select(Marked));
+        }
+    }
+}
