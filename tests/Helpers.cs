@@ -133,10 +133,11 @@ namespace MoviePlay.Tests
                 }
                 if (DateTime.Now > deadline.AddSeconds(5))
                 {
+                    // One that refuses to close (a box that fails validation) is disposed.
                     foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
                         faults.Add("still open: " + form.Text);
-                        form.Close();
+                        form.Dispose();
                     }
                 }
             };
