@@ -13,7 +13,6 @@ using Mono.Data.Sqlite;
 public class IMDBScraper
 {
     private readonly string _IMDBNo;
-    private readonly string _Movie;
     private string _Page;
 
     public string Director = "";
@@ -21,10 +20,12 @@ public class IMDBScraper
     public string Genre = "";
     public string TagLine = "";
 
+    /// <summary>
+    /// The title is found by its IMDB number alone; Movie is the title as the caller knows it.
+    /// </summary>
     public IMDBScraper(string IMDBNo, string Movie)
     {
         _IMDBNo = IMDBNo;
-        _Movie = Movie;
     }
 
     /// <summary>

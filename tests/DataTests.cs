@@ -88,12 +88,14 @@ namespace MoviePlay.Tests
             {
                 MovieDetailsForm details = (MovieDetailsForm)form;
                 Assert.Equal("Memento", details.MovieTextBox.Text);
+                details.MovieTextBox.Text = "Memento 2";
                 details.GenreTextBox.Text = "Thriller";
                 details.MoviesBindingNavigatorSaveItem.PerformClick();
                 details.Close();
             });
 
-            Assert.Equal("Thriller", Movie("Memento")["Genre"]);
+            Assert.Equal("Thriller", Movie("Memento 2")["Genre"]);
+            Assert.Equal(new[] { "Alien", "Memento 2", "Zulu" }, new MoviesDataSetTableAdapters.MoviesTableAdapter().GetData().Select(r => r.Movie).OrderBy(t => t));
             Assert.Contains("Genre: Thriller", list.MoviesDataGridView.Rows[1].Cells["Details"].Value.ToString());
         }
 
