@@ -36,8 +36,16 @@ public class IMDBScraper
         using (WebClient client = new WebClient())
         {
             client.Encoding = Encoding.UTF8;
-            return client.DownloadString(new Uri(new Uri(MoviePlay.Properties.Settings.Default.IMDBUrl), relativeUrl));
+            return client.DownloadString(SiteAddress(relativeUrl));
         }
+    }
+
+    /// <summary>
+    /// An address of the IMDB site, given relative to the IMDBUrl setting.
+    /// </summary>
+    private static Uri SiteAddress(string relativeUrl)
+    {
+        return new Uri(new Uri(MoviePlay.Properties.Settings.Default.IMDBUrl), relativeUrl);
     }
 
     private string TitlePage()
@@ -61,7 +69,7 @@ public class IMDBScraper
             Directory.CreateDirectory(folder);
             using (WebClient client = new WebClient())
             {
-                client.DownloadFile(new Uri(new Uri(MoviePlay.Properties.Settings.Default.IMDBUrl), poster.Groups["Url"].Value), Path.Combine(folder, _IMDBNo + ".jpg"));
+                client.DownloadFile(SiteAddress(poster.Groups["Url"].Value), Path.Combine(folder, _IMDBNo + ".jpg"));
             }
         }
     }
