@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -34,10 +35,20 @@ namespace MoviePlay.Tests
             File.Delete(poster);
         }
 
+        /// <summary>
+        /// A right-click on the row, as the window system sends it to the grid: the button's down
+        /// and up messages, which must open the row menu.
+        /// </summary>
         private void RightClick(int row)
         {
-            typeof(DataGridView).GetMethod("OnCellMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(list.MoviesDataGridView, new object[] { new DataGridViewCellMouseEventArgs(1, row, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0)) });
+            Rectangle cell = list.MoviesDataGridView.GetCellDisplayRectangle(1, row, false);
+            IntPtr at = (IntPtr)((cell.Top + 5) << 16 | (cell.Left + 5));
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (int message in new[] { 0x204, 0x205 })
+            {
+                wndProc.Invoke(list.MoviesDataGridView, new object[] { Message.Create(list.MoviesDataGridView.Handle, message, (IntPtr)2, at) });
+            }
+            Assert.True(list.RowContextMenu.Visible);
         }
 
         private Color Marked(int row)

@@ -334,6 +334,7 @@ namespace MoviePlay
             this.fileSizeColumn,
             this.resolutionColumn,
             this.iMDBNoColumn});
+            this.MoviesDataGridView.ContextMenuStrip = this.RowContextMenu;
             this.MoviesDataGridView.DataSource = this.MoviesBindingSource;
             this.MoviesDataGridView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.MoviesDataGridView.Location = new System.Drawing.Point(0, 25);
