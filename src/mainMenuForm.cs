@@ -27,8 +27,11 @@ public partial class mainMenuForm : Form
 
     private void mainMenuForm_Load(object sender, EventArgs e)
     {
-        AppOptions.VideoPlayer = MoviePlay.Properties.Settings.Default.VideoPlayer1;
+        // Both are read before either is set: each set saves, and Mono saves a setting that has
+        // not been read yet as empty.
+        string VideoPlayer1 = MoviePlay.Properties.Settings.Default.VideoPlayer1;
         AppOptions.DoubleClickAction = MoviePlay.Properties.Settings.Default.DoubleClickAction;
+        AppOptions.VideoPlayer = VideoPlayer1;
 
         CalculationsBgWorker.RunWorkerAsync();
     }

@@ -1,5 +1,7 @@
+using System;
+using System.IO;
 using System.Linq;
-using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -52,34 +54,75 @@ namespace MoviePlay.Tests
         }
 
         [Fact]
-        public void OptionsAreSavedAndLoadedAtTheNextStart()
+        public void OptionsChosenAreInForceAtTheNextStart()
         {
-            Modal.Answer(() => main.OptionsMenuItem.PerformClick(), form =>
-            {
-                OptionsForm options = (OptionsForm)form;
-                Assert.Equal("Edit", options.DoubleClickActionComboBox.SelectedItem);
-                options.VideoPlayerTextBox.Text = "/usr/bin/player";
-                options.DoubleClickActionComboBox.SelectedItem = "Play";
-                options.OKButton.PerformClick();
-            });
+            Assert.Equal(new[] { "", "Edit" }, StartAndShowOptions(null));
+            Assert.Equal(new[] { "", "Edit" }, StartAndShowOptions(new[] { "/usr/bin/player", "Play" }));
+            Assert.Equal(new[] { "/usr/bin/player", "Play" }, StartAndShowOptions(null));
+        }
 
-            // A restart: the options are forgotten and the settings read again from the saved
-            // file; the main window loads them.
-            foreach (string field in new[] { "videoPlayer", "doubleClickAction" })
+        /// <summary>
+        /// Starts the program as its own process would: MoviePlay.exe's Main runs in an application
+        /// domain of its own, with the program's configuration file, and keeps its user settings in
+        /// the test's folder. Returns what Options shows; chooses the options given, or cancels.
+        /// </summary>
+        private string[] StartAndShowOptions(string[] choose)
+        {
+            string program = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MoviePlay.exe");
+            string userData = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Folder);
+            AppDomain domain = AppDomain.CreateDomain("MoviePlay", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = program + ".config" });
+            try
             {
-                typeof(AppOptions).GetField(field, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+                domain.SetData("DataDirectory", Folder + Path.DirectorySeparatorChar);
+                domain.SetData("choose", choose);
+                Thread start = new Thread(() => domain.ExecuteAssembly(program));
+                start.SetApartmentState(ApartmentState.STA);
+                start.Start();
+                domain.DoCallBack(UseOptions);
+                // Mono's message loop does not always end when the main window closes; the options
+                // are saved by then, and unloading the domain ends the program.
+                start.Join(5000);
+                return (string[])domain.GetData("shown");
             }
-            Properties.Settings.Default.Reload();
-            Globals.MainWindow = main = Open(new mainMenuForm());
-            WaitForStatistics();
-
-            Modal.Answer(() => main.OptionsMenuItem.PerformClick(), form =>
+            finally
             {
-                OptionsForm options = (OptionsForm)form;
-                Assert.Equal("/usr/bin/player", options.VideoPlayerTextBox.Text);
-                Assert.Equal("Play", options.DoubleClickActionComboBox.SelectedItem);
-                options.CancelationButton.PerformClick();
-            });
+                Environment.SetEnvironmentVariable("XDG_DATA_HOME", userData);
+                AppDomain.Unload(domain);
+            }
+        }
+
+        /// <summary>
+        /// Runs in the program's domain, as its user would: opens Options from the main window,
+        /// notes what it shows, chooses or cancels, then closes the main window.
+        /// </summary>
+        private static void UseOptions()
+        {
+            void Until(Func<bool> done)
+            {
+                for (int wait = 0; !done() && wait < 500; wait++)
+                {
+                    Thread.Sleep(20);
+                }
+            }
+            OptionsForm options = null;
+            Until(() => Globals.MainWindow != null && Globals.MainWindow.IsHandleCreated);
+            mainMenuForm main = Globals.MainWindow;
+            main.BeginInvoke((Action)(() => main.OptionsMenuItem.PerformClick()));
+            Until(() => (options = Application.OpenForms.OfType<OptionsForm>().FirstOrDefault()) != null);
+            string[] choose = (string[])AppDomain.CurrentDomain.GetData("choose");
+            main.Invoke((Action)(() =>
+            {
+                AppDomain.CurrentDomain.SetData("shown", new[] { options.VideoPlayerTextBox.Text, (string)options.DoubleClickActionComboBox.SelectedItem });
+                if (choose != null)
+                {
+                    options.VideoPlayerTextBox.Text = choose[0];
+                    options.DoubleClickActionComboBox.SelectedItem = choose[1];
+                }
+                (choose != null ? options.OKButton : options.CancelationButton).PerformClick();
+            }));
+            Until(() => !Application.OpenForms.OfType<OptionsForm>().Any());
+            main.Invoke((Action)main.Close);
         }
     }
 }
