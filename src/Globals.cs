@@ -35,6 +35,8 @@ internal class Globals
     /// is ordinal and case-sensitive. That is why capital and small letters have lines of their
     /// own, and why "&amp;EACUTE;" is left unchanged. Any entity not listed passes through
     /// untouched, including hexadecimal forms such as "&amp;#xE9;". A null argument throws.
+    /// "&amp;quot;", "&amp;amp;", "&amp;lt;" and "&amp;gt;" come before the same names without a
+    /// semicolon, which would otherwise leave their semicolon behind.
     /// </summary>
     public static string GetHTMLChars(string HtmlText)
     {
@@ -48,6 +50,10 @@ internal class Globals
         HtmlText = HtmlText.Replace("&#38;", "&");
         HtmlText = HtmlText.Replace("&#60;", "<");
         HtmlText = HtmlText.Replace("&#62;", ">");
+        HtmlText = HtmlText.Replace("&quot;", "\"");
+        HtmlText = HtmlText.Replace("&amp;", "&");
+        HtmlText = HtmlText.Replace("&lt;", "<");
+        HtmlText = HtmlText.Replace("&gt;", ">");
         HtmlText = HtmlText.Replace("&quot", "\"");
         HtmlText = HtmlText.Replace("&amp", "&");
         HtmlText = HtmlText.Replace("&lt", "<");
@@ -65,9 +71,6 @@ internal class Globals
         HtmlText = HtmlText.Replace("&sbquo", ",");
         HtmlText = HtmlText.Replace("&#8218;", ",");
 
-        HtmlText = HtmlText.Replace("&amp;", "&");
-        HtmlText = HtmlText.Replace("&lt;", "<");
-        HtmlText = HtmlText.Replace("&gt;", ">");
         HtmlText = HtmlText.Replace("&circ;", "^");
         HtmlText = HtmlText.Replace("&tilde;", "~");
         // Named forms of accented Latin letters, each turned into the accented character itself.

@@ -66,6 +66,15 @@ namespace MoviePlay.Tests
         }
 
         [Fact]
+        public void PageTextIsDecodedIntoItsCharacters()
+        {
+            Assert.Equal("Law & Order: \"<1>\"", Globals.GetHTMLChars("Law &amp; Order: &quot;&lt;1&gt;&quot;"));
+            Assert.Equal("Law & Order: \"<1>\"", Globals.GetHTMLChars("Law &amp Order: &quot&lt1&gt&quot"));
+            // Tags go before entities are decoded, so a decoded bracket stays.
+            Assert.Equal("Amélie <2001>", Globals.GetTextFromHtml("<i>Am&eacute;lie</i> &lt;2001&gt;"));
+        }
+
+        [Fact]
         public void UpdateAllFillsTheMoviesWithAnIMDBNumberAndSavesTheirPosters()
         {
             AddMovie("Matrix", imdbNo: "tt0133093");
