@@ -98,18 +98,11 @@ namespace MoviePlay.Tests
         /// </summary>
         private static void UseOptions()
         {
-            void Until(Func<bool> done)
-            {
-                for (int wait = 0; !done() && wait < 500; wait++)
-                {
-                    Thread.Sleep(20);
-                }
-            }
             OptionsForm options = null;
-            Until(() => Globals.MainWindow != null && Globals.MainWindow.IsHandleCreated);
+            WaitFor(() => Globals.MainWindow != null && Globals.MainWindow.IsHandleCreated);
             mainMenuForm main = Globals.MainWindow;
             main.BeginInvoke((Action)(() => main.OptionsMenuItem.PerformClick()));
-            Until(() => (options = Application.OpenForms.OfType<OptionsForm>().FirstOrDefault()) != null);
+            WaitFor(() => (options = Application.OpenForms.OfType<OptionsForm>().FirstOrDefault()) != null);
             string[] choose = (string[])AppDomain.CurrentDomain.GetData("choose");
             main.Invoke((Action)(() =>
             {
@@ -121,7 +114,7 @@ namespace MoviePlay.Tests
                 }
                 (choose != null ? options.OKButton : options.CancelationButton).PerformClick();
             }));
-            Until(() => !Application.OpenForms.OfType<OptionsForm>().Any());
+            WaitFor(() => !Application.OpenForms.OfType<OptionsForm>().Any());
             main.Invoke((Action)main.Close);
         }
     }
