@@ -35,8 +35,9 @@ internal class Globals
     /// is ordinal and case-sensitive. That is why capital and small letters have lines of their
     /// own, and why "&amp;EACUTE;" is left unchanged. Any entity not listed passes through
     /// untouched, including hexadecimal forms such as "&amp;#xE9;". A null argument throws.
-    /// "&amp;quot;", "&amp;amp;", "&amp;lt;" and "&amp;gt;" come before the same names without a
-    /// semicolon, which would otherwise leave their semicolon behind.
+    /// Every name that also has a line without a semicolon ("&amp;amp", "&amp;tilde" and the
+    /// others) has its line with the semicolon first, as the shorter name would otherwise match and
+    /// leave the semicolon behind.
     /// </summary>
     public static string GetHTMLChars(string HtmlText)
     {
@@ -54,6 +55,12 @@ internal class Globals
         HtmlText = HtmlText.Replace("&amp;", "&");
         HtmlText = HtmlText.Replace("&lt;", "<");
         HtmlText = HtmlText.Replace("&gt;", ">");
+        HtmlText = HtmlText.Replace("&circ;", "^");
+        HtmlText = HtmlText.Replace("&tilde;", "~");
+        HtmlText = HtmlText.Replace("&ndash;", "-");
+        HtmlText = HtmlText.Replace("&lsquo;", "`");
+        HtmlText = HtmlText.Replace("&rsquo;", "'");
+        HtmlText = HtmlText.Replace("&sbquo;", ",");
         HtmlText = HtmlText.Replace("&quot", "\"");
         HtmlText = HtmlText.Replace("&amp", "&");
         HtmlText = HtmlText.Replace("&lt", "<");
@@ -71,8 +78,6 @@ internal class Globals
         HtmlText = HtmlText.Replace("&sbquo", ",");
         HtmlText = HtmlText.Replace("&#8218;", ",");
 
-        HtmlText = HtmlText.Replace("&circ;", "^");
-        HtmlText = HtmlText.Replace("&tilde;", "~");
         // Named forms of accented Latin letters, each turned into the accented character itself.
         HtmlText = HtmlText.Replace("&Aacute;", "Á");
         HtmlText = HtmlText.Replace("&aacute;", "á");
@@ -126,7 +131,7 @@ internal class Globals
         HtmlText = HtmlText.Replace("&ugrave;", "ù");
         HtmlText = HtmlText.Replace("&Yuml;", "Ÿ");
         HtmlText = HtmlText.Replace("&yuml;", "ÿ");
-        HtmlText = HtmlText.Replace("&larr;", "\\u27");
+        HtmlText = HtmlText.Replace("&larr;", "←");
         HtmlText = HtmlText.Replace("&#39;", "`");
         HtmlText = HtmlText.Replace("&#38;", "&");
         HtmlText = HtmlText.Replace("&#60;", "less");
@@ -261,7 +266,7 @@ internal class Globals
         HtmlText = HtmlText.Replace("&#8240;", "0/00");
         HtmlText = HtmlText.Replace("&#8249;", "(");
         HtmlText = HtmlText.Replace("&#8250;", ")");
-        HtmlText = HtmlText.Replace("&#8264;", "euro");
+        HtmlText = HtmlText.Replace("&#8364;", "euro");
 
         return HtmlText;
     }

@@ -52,6 +52,7 @@ public class IMDBUpdateForm : System.Windows.Forms.Form
         MoviesTableAdapter1.Fill(MoviesDataSet1.Movies);
         MoviesTableAdapter1.Connection.Open();
         moviesTable = MoviesTableAdapter1.GetData();
+        MoviesTableAdapter1.Connection.Close();
 
         // Null and '' are tested separately because an empty-string comparison does not match a
         // null value in a DataColumn expression.
@@ -64,6 +65,11 @@ public class IMDBUpdateForm : System.Windows.Forms.Form
 
     private void BackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+        // A film that could not be read or saved ends the update; the user is told why.
+        if (e.Error != null)
+        {
+            System.Windows.Forms.MessageBox.Show(e.Error.Message, System.Windows.Forms.Application.ProductName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+        }
         _Cancel = true;
         Close();
     }

@@ -62,7 +62,7 @@ public class PlayerForm : System.Windows.Forms.Form
 		this.ClientSize = new System.Drawing.Size(447, 385);
 		this.Controls.Add(this.axWindowsMediaPlayer1);
 		this.Name = "PlayerForm";
-		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+		this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 		this.Text = "Windows Media Player";
 		this.Load += new System.EventHandler(this.PlayerForm_Load);
 		((System.ComponentModel.ISupportInitialize)this.axWindowsMediaPlayer1).EndInit();

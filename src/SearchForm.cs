@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
 using MoviePlay;
 public partial class SearchForm : Form
 {
@@ -42,7 +41,7 @@ public partial class SearchForm : Form
 
         // The lowest year is the first non-empty ReleaseYear in the order the query returns, so
         // the rows are expected in ascending order. Blank years at the top are skipped. If every
-        // year is blank, _StartDate stays 0.
+        // year is blank, _StartDate and _EndDate stay 0.
         for (int i = 0; i <= _Years.Rows.Count - 1; i++)
         {
             if (_Years.Rows[i]["ReleaseYear"].ToString() != "")
@@ -52,16 +51,16 @@ public partial class SearchForm : Form
             }
         }
 
-        if (_Years.Rows.Count > 0)
+        if (_Years.Rows.Count > 0 && _Years.Rows[_Years.Rows.Count - 1]["ReleaseYear"].ToString() != "")
         {
             // The highest year is simply the last row, relying on the same ascending order.
             _EndDate = Convert.ToInt32(_Years.Rows[_Years.Rows.Count - 1]["ReleaseYear"]);
-        }
 
-        // Both boxes start at the full known range, so FilterYear emits both bounds unless the
-        // user clears a box.
-        YearTextBox.Text = _StartDate.ToString();
-        ToYearTextBox.Text = _EndDate.ToString();
+            // Both boxes start at the full known range, so FilterYear emits both bounds unless the
+            // user clears a box. With no year known they stay empty, so no year bound is set.
+            YearTextBox.Text = _StartDate.ToString();
+            ToYearTextBox.Text = _EndDate.ToString();
+        }
     }
 
     private void CancelationButton_Click(object sender, EventArgs e)
@@ -205,12 +204,12 @@ public partial class SearchForm : Form
         if (YearTextBox.Text != "")
         {
             _Msg = "Please enter a year from " + _StartDate.ToString() + " to " + _EndDate.ToString() + ".";
-            if (Information.IsNumeric(YearTextBox.Text))
+            if (int.TryParse(YearTextBox.Text, out int _Year))
             {
                 // The range check uses the bounds read in SearchForm_Load. Setting e.Cancel keeps
                 // focus in the box until the value is fixed or cleared, and an empty box is always
                 // accepted.
-                if ((int.Parse(YearTextBox.Text) < _StartDate | int.Parse(YearTextBox.Text) > _EndDate))
+                if ((_Year < _StartDate | _Year > _EndDate))
                 {
                     MessageBox.Show(_Msg, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     YearTextBox.SelectAll();
@@ -235,11 +234,11 @@ public partial class SearchForm : Form
         if (ToYearTextBox.Text != "")
         {
             _Msg = "Please enter a year from " + _StartDate.ToString() + " to " + _EndDate.ToString() + ".";
-            if (Information.IsNumeric(ToYearTextBox.Text))
+            if (int.TryParse(ToYearTextBox.Text, out int _Year))
             {
                 // Same rule as YearTextBox_Validating. Neither check compares the two boxes with
                 // each other, so a From year above the To year is accepted.
-                if ((int.Parse(ToYearTextBox.Text) < _StartDate | int.Parse(ToYearTextBox.Text) > _EndDate))
+                if ((_Year < _StartDate | _Year > _EndDate))
                 {
                     MessageBox.Show(_Msg, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     ToYearTextBox.SelectAll();

@@ -62,6 +62,35 @@ namespace MoviePlay.Tests
             search.YearTextBox.Text = "1900";
 
             Modal.Answer(() => search.ValidateChildren(), Modal.Message("Please enter a year from 1964 to 2000."));
+
+            // A number that is not a whole year is refused the same way, in either box.
+            search.YearTextBox.Text = "19.5";
+            Modal.Answer(() => search.ValidateChildren(), Modal.Message("Please enter a year from 1964 to 2000."));
+            search.YearTextBox.Text = "";
+            search.ToYearTextBox.Text = "19.5";
+            Modal.Answer(() => search.ValidateChildren(), Modal.Message("Please enter a year from 1964 to 2000."));
+        }
+
+        [Fact]
+        public void SearchWithNoYearKnownSetsNoYearBound()
+        {
+            MoviesDataSetTableAdapters.MoviesTableAdapter adapter = new MoviesDataSetTableAdapters.MoviesTableAdapter();
+            MoviesDataSet.MoviesDataTable movies = adapter.GetData();
+            foreach (MoviesDataSet.MoviesRow row in movies)
+            {
+                row["ReleaseYear"] = "";
+            }
+            adapter.Update(movies);
+
+            Modal.Answer(() => OpenMainWindow().SearchMenuItem.PerformClick(), form =>
+            {
+                SearchForm search = (SearchForm)form;
+                Assert.Equal("", search.YearTextBox.Text);
+                search.TitleTextBox.Text = "EN";
+                search.OKButton.PerformClick();
+            });
+
+            Assert.Equal(new[] { "Alien", "Memento" }, Titles(OpenForm<moviesListForm>()));
         }
 
         [Fact]

@@ -32,6 +32,12 @@ namespace MoviePlay.Tests
             moviesListForm list = OpenForm<moviesListForm>();
             Assert.Equal("Movies List: Drama Movies", list.Text);
             Assert.Equal(new[] { "Heat", "Ran" }, Titles(list));
+
+            // On Windows a click on the Browse column's header comes with row -1, and opens nothing.
+            // Mono's grid raises none, so the form's handler is called as Windows' grid calls it.
+            typeof(ListByGenreForm).GetMethod("GenreDataGrid_CellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(genres, new object[] { genres.GenreDataGrid, new DataGridViewCellEventArgs(2, -1) });
+            Assert.Single(Application.OpenForms.OfType<moviesListForm>());
         }
 
         [Fact]

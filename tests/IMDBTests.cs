@@ -70,6 +70,7 @@ namespace MoviePlay.Tests
         {
             Assert.Equal("Law & Order: \"<1>\"", Globals.GetHTMLChars("Law &amp; Order: &quot;&lt;1&gt;&quot;"));
             Assert.Equal("Law & Order: \"<1>\"", Globals.GetHTMLChars("Law &amp Order: &quot&lt1&gt&quot"));
+            Assert.Equal("~^ - `1' ,", Globals.GetHTMLChars("&tilde;&circ; &ndash; &lsquo;1&rsquo; &sbquo;"));
             // Tags go before entities are decoded, so a decoded bracket stays.
             Assert.Equal("Amélie <2001>", Globals.GetTextFromHtml("<i>Am&eacute;lie</i> &lt;2001&gt;"));
         }

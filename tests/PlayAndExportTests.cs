@@ -49,8 +49,8 @@ namespace MoviePlay.Tests
             PlayerForm player = OpenForm<PlayerForm>();
             Assert.Equal(file, player.MPlayer.URL);
             Assert.True(player.MPlayer.Playing);
-            // Xvfb has no window manager to maximise it: it takes the chosen screen's size.
-            Assert.Equal(Screen.AllScreens[list.ScreensComboBox.SelectedIndex].Bounds.Size, player.Size);
+            // Xvfb has no window manager to maximise it: it takes the chosen screen's bounds.
+            Assert.Equal(Screen.AllScreens[list.ScreensComboBox.SelectedIndex].Bounds, player.Bounds);
         }
 
         [Fact]

@@ -59,8 +59,13 @@ namespace MoviePlay.Tests
         [Fact]
         public void PostersAreFoundInTheImagesFolderAndCanBeDeleted()
         {
-            Assert.Equal(40, ((Image)list.MoviesDataGridView.Rows[0].Cells["Poster"].Value).Width);
+            Image shown = (Image)list.MoviesDataGridView.Rows[0].Cells["Poster"].Value;
+            Assert.Equal(40, shown.Width);
             Assert.Null(list.MoviesDataGridView.Rows[1].Cells["Poster"].Value);
+            // A reload shows the poster anew and releases the one it replaces.
+            list.MissingDataMenuItem.PerformClick();
+            Assert.Equal(40, ((Image)list.MoviesDataGridView.Rows[0].Cells["Poster"].Value).Width);
+            Assert.Throws<ArgumentException>(() => shown.Width);
 
             MovieDetailsForm details = Open(new MovieDetailsForm("Alien", true));
             Assert.Equal(40, details.PosterPictureBox.Image.Width);
@@ -89,6 +94,14 @@ namespace MoviePlay.Tests
             list.SendToDialog.SelectedPath = folder;
             Modal.Answer(() => list.SendToMenuItem.PerformClick(), dialog => Modal.Click(dialog, "OK"));
             Assert.Equal("film", File.ReadAllText(Path.Combine(folder, "alien.avi")));
+            // A file of that name is already there: it is kept, and the user is told.
+            File.WriteAllText(Path.Combine(folder, "alien.avi"), "other");
+            Modal.Answer(() => list.SendToMenuItem.PerformClick(), dialog => Modal.Click(dialog, "OK"), box =>
+            {
+                Assert.Contains("already exists", Modal.MessageText(box));
+                Modal.Click(box, "OK");
+            });
+            Assert.Equal("other", File.ReadAllText(Path.Combine(folder, "alien.avi")));
 
             RightClick(2);
             Modal.Answer(() => list.SendToMenuItem.PerformClick(), Modal.Message("The selected file does not exist."));

@@ -117,10 +117,13 @@ namespace MoviePlay
              // with an empty number the name is just ".jpg".
              PosterFileName = Path.Combine(Application.StartupPath, "Images", IMDBNoTextBox.Text + ".jpg");
 
-             // A missing poster leaves the picture box as it was.
+             // A missing poster leaves the picture box as it was. The poster is read from a copy in
+             // memory, so the file stays free to be deleted, and the one shown before is released.
              if (File.Exists(PosterFileName))
              {
-                 PosterPictureBox.Image = Image.FromFile(PosterFileName);
+                 Image OldPoster = PosterPictureBox.Image;
+                 PosterPictureBox.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(PosterFileName)));
+                 OldPoster?.Dispose();
              }
 
          }

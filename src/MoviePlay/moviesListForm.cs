@@ -91,7 +91,11 @@ namespace MoviePlay
                     //Load IMDB cover pics if they exist
                     if (System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "Images", row.Cells["iMDBNoColumn"].Value.ToString() + ".jpg")))
                     {
-                        row.Cells["Poster"].Value = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Images", row.Cells["iMDBNoColumn"].Value.ToString() + ".jpg"));
+                        // Read from a copy in memory, so the file is not held open; the poster a
+                        // reload replaces is released.
+                        Image OldPoster = row.Cells["Poster"].Value as Image;
+                        row.Cells["Poster"].Value = Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(System.IO.Path.Combine(Application.StartupPath, "Images", row.Cells["iMDBNoColumn"].Value.ToString() + ".jpg"))));
+                        OldPoster?.Dispose();
                     }
 
                     //Display movie details per grid row
@@ -346,11 +350,12 @@ namespace MoviePlay
 
             PosterFilepath = System.IO.Path.Combine(PosterFilepath, MoviesDataGridView.SelectedRows[0].Cells["iMDBNoColumn"].Value.ToString() + ".jpg");
 
-            // A missing or unreadable poster file makes Image.FromFile throw. The exception is
-            // swallowed here, so the menu item simply does nothing.
+            // A missing or unreadable poster file makes the read throw. The exception is
+            // swallowed here, so the menu item simply does nothing. The image is read from a copy
+            // in memory, so the file is not held open.
             try
             {
-                Clipboard.SetImage(Image.FromFile(PosterFilepath));
+                Clipboard.SetImage(Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(PosterFilepath))));
             }
             catch (Exception)
             {
@@ -372,8 +377,15 @@ namespace MoviePlay
                     {
                         string FilepathToCopyTo = System.IO.Path.Combine(SendToDialog.SelectedPath, FileName);
                         // File.Copy is called without overwrite, so an existing file of the same
-                        // name in the chosen folder makes the copy throw.
-                        System.IO.File.Copy(MovieFilepath, FilepathToCopyTo);
+                        // name in the chosen folder is kept, and the user is told why.
+                        try
+                        {
+                            System.IO.File.Copy(MovieFilepath, FilepathToCopyTo);
+                        }
+                        catch (System.IO.IOException ex)
+                        {
+                            MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        }
                     }
                 }
                 else
