@@ -77,11 +77,10 @@ public class IMDBUpdateForm : System.Windows.Forms.Form
     private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
     {
         MoviePlay.MoviesDataSet.MoviesRow r;
-        DataRow[] TempDataRow = moviesTable.Select(Filter);
-        var _with1 = TempDataRow;
-        for (int n = 0; n <= _with1.Length - 1; n++)
+        DataRow[] Films = moviesTable.Select(Filter);
+        for (int n = 0; n <= Films.Length - 1; n++)
         {
-            r = (MoviePlay.MoviesDataSet.MoviesRow)_with1[n];
+            r = (MoviePlay.MoviesDataSet.MoviesRow)Films[n];
             // The flag is checked before each film, so a cancel never interrupts a film halfway
             // through.
             if (_Cancel)
