@@ -76,7 +76,7 @@ public partial class SearchForm : Form
         // Each part is joined with AND only when both sides are non-empty, so no leading or
         // doubled AND appears. For example, no genres plus title "x" gives just "Movie LIKE
         // '%x%'".
-        if (Filter != "" & FilterTitle() != "")
+        if (Filter != "" && FilterTitle() != "")
         {
             Filter += " AND " + FilterTitle();
         }
@@ -85,7 +85,7 @@ public partial class SearchForm : Form
             Filter += FilterTitle();
         }
 
-        if (Filter != "" & FilterYear() != "")
+        if (Filter != "" && FilterYear() != "")
         {
             Filter += " AND " + FilterYear();
         }
@@ -94,7 +94,7 @@ public partial class SearchForm : Form
             Filter += FilterYear();
         }
 
-        if (Filter != "" & FilterDirector() != "")
+        if (Filter != "" && FilterDirector() != "")
         {
             Filter += " AND " + FilterDirector();
         }
@@ -103,7 +103,7 @@ public partial class SearchForm : Form
             Filter += FilterDirector();
         }
 
-        if (Filter != "" & FilterTagLine() != "")
+        if (Filter != "" && FilterTagLine() != "")
         {
             Filter += " AND " + FilterTagLine();
         }
@@ -209,7 +209,7 @@ public partial class SearchForm : Form
                 // The range check uses the bounds read in SearchForm_Load. Setting e.Cancel keeps
                 // focus in the box until the value is fixed or cleared, and an empty box is always
                 // accepted.
-                if ((_Year < _StartDate | _Year > _EndDate))
+                if (_Year < _StartDate || _Year > _EndDate)
                 {
                     MessageBox.Show(_Msg, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     YearTextBox.SelectAll();
@@ -238,7 +238,7 @@ public partial class SearchForm : Form
             {
                 // Same rule as YearTextBox_Validating. Neither check compares the two boxes with
                 // each other, so a From year above the To year is accepted.
-                if ((_Year < _StartDate | _Year > _EndDate))
+                if (_Year < _StartDate || _Year > _EndDate)
                 {
                     MessageBox.Show(_Msg, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     ToYearTextBox.SelectAll();
