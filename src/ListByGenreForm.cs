@@ -59,9 +59,9 @@ public class ListByGenreForm : Form
 
 	private void GenreDataGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
 	{
-		// Column 2 is the Browse button column. Clicks on other cells, and on the column's header
-		// (row -1), do nothing.
-		if (e.ColumnIndex == 2 && e.RowIndex >= 0) {
+		// Clicks on cells other than the Browse buttons, and on the column's header (row -1), do
+		// nothing.
+		if (e.ColumnIndex == Browse.Index && e.RowIndex >= 0) {
 			string filter;
 			string resultTitle = GenreDataGrid.Rows[e.RowIndex].Cells[0].Value.ToString() + " Movies";
 			// The filter matches the name anywhere in the Genre text, as the Total count does, so

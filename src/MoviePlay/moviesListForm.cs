@@ -260,9 +260,9 @@ namespace MoviePlay
 
             foreach (DataGridViewRow row in MoviesDataGridView.Rows)
             {
-                // Column index 3 is movieColumn in the grid's column order, so the export receives
-                // the titles of every row currently listed, in their sorted order.
-                Files.Enqueue(row.Cells[3].Value.ToString());
+                // The export receives the titles of every row currently listed, in their sorted
+                // order.
+                Files.Enqueue(row.Cells["movieColumn"].Value.ToString());
             }
 
             ExportForm Export = new ExportForm(Files.ToArray());
