@@ -174,9 +174,9 @@ namespace MoviePlay
                 Globals.NotConnectedMessage();
 
             }else{
-                IMDBSearcher IMDBScrapper = new IMDBSearcher(MovieTextBox.Text);
+                IMDBSearcher IMDBSearch = new IMDBSearcher(MovieTextBox.Text);
 
-                MatchCollection Results = IMDBScrapper.ScrapeResults();
+                MatchCollection Results = IMDBSearch.ScrapeResults();
                
               
                 // A null result is treated as no matches found.
