@@ -42,7 +42,7 @@ namespace MoviePlay
             System.Windows.Forms.Label RunTimeLabel;
             System.Windows.Forms.Label AudioLabel;
             System.Windows.Forms.Label VideoLabel;
-            System.Windows.Forms.Label QFrameLabel;
+            System.Windows.Forms.Label FileSizeLabel;
             System.Windows.Forms.Label ResolutionLabel;
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MovieDetailsForm));
             this.MoviesBindingNavigator = new System.Windows.Forms.BindingNavigator(this.components);
@@ -85,7 +85,7 @@ namespace MoviePlay
             RunTimeLabel = new System.Windows.Forms.Label();
             AudioLabel = new System.Windows.Forms.Label();
             VideoLabel = new System.Windows.Forms.Label();
-            QFrameLabel = new System.Windows.Forms.Label();
+            FileSizeLabel = new System.Windows.Forms.Label();
             ResolutionLabel = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.MoviesBindingNavigator)).BeginInit();
             this.MoviesBindingNavigator.SuspendLayout();
@@ -212,14 +212,14 @@ namespace MoviePlay
             VideoLabel.TabIndex = 23;
             VideoLabel.Text = "Video Info:";
             // 
-            // QFrameLabel
+            // FileSizeLabel
             // 
-            QFrameLabel.AutoSize = true;
-            QFrameLabel.Location = new System.Drawing.Point(28, 341);
-            QFrameLabel.Name = "QFrameLabel";
-            QFrameLabel.Size = new System.Drawing.Size(49, 13);
-            QFrameLabel.TabIndex = 25;
-            QFrameLabel.Text = "File Size:";
+            FileSizeLabel.AutoSize = true;
+            FileSizeLabel.Location = new System.Drawing.Point(28, 341);
+            FileSizeLabel.Name = "FileSizeLabel";
+            FileSizeLabel.Size = new System.Drawing.Size(49, 13);
+            FileSizeLabel.TabIndex = 25;
+            FileSizeLabel.Text = "File Size:";
             // 
             // ResolutionLabel
             // 
@@ -508,7 +508,7 @@ namespace MoviePlay
             this.Controls.Add(VideoLabel);
             this.Controls.Add(this.GenreTextBox);
             this.Controls.Add(this.VideoTextBox);
-            this.Controls.Add(QFrameLabel);
+            this.Controls.Add(FileSizeLabel);
             this.Controls.Add(ReleaseYearLabel);
             this.Controls.Add(this.FileSizeTextBox);
             this.Controls.Add(ResolutionLabel);
