@@ -4,13 +4,10 @@ public class PlayerForm : System.Windows.Forms.Form
 {
 	private System.ComponentModel.IContainer components;
 	internal AxWMPLib.AxWindowsMediaPlayer MPlayer;
-	private AxWMPLib.AxWindowsMediaPlayer axWindowsMediaPlayer1;
 
 	public PlayerForm(string movieFileName, int screenNumber)
 	{
 		InitializeComponent();
-		// InitializeComponent creates the control, so this alias is only valid after that call.
-		MPlayer = axWindowsMediaPlayer1;
 		MPlayer.settings.autoStart = false;
 		MPlayer.URL = movieFileName;
 		MPlayer.fullScreen = false;
@@ -41,31 +38,31 @@ public class PlayerForm : System.Windows.Forms.Form
 	private void InitializeComponent()
 	{
 		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PlayerForm));
-		this.axWindowsMediaPlayer1 = new AxWMPLib.AxWindowsMediaPlayer();
-		((System.ComponentModel.ISupportInitialize)this.axWindowsMediaPlayer1).BeginInit();
+		this.MPlayer = new AxWMPLib.AxWindowsMediaPlayer();
+		((System.ComponentModel.ISupportInitialize)this.MPlayer).BeginInit();
 		this.SuspendLayout();
 		//
-		// axWindowsMediaPlayer1
+		// MPlayer
 		//
-		this.axWindowsMediaPlayer1.Dock = System.Windows.Forms.DockStyle.Fill;
-		this.axWindowsMediaPlayer1.Enabled = true;
-		this.axWindowsMediaPlayer1.Location = new System.Drawing.Point(0, 0);
-		this.axWindowsMediaPlayer1.Name = "axWindowsMediaPlayer1";
-		this.axWindowsMediaPlayer1.OcxState = (System.Windows.Forms.AxHost.State)resources.GetObject("axWindowsMediaPlayer1.OcxState");
-		this.axWindowsMediaPlayer1.Size = new System.Drawing.Size(447, 385);
-		this.axWindowsMediaPlayer1.TabIndex = 0;
+		this.MPlayer.Dock = System.Windows.Forms.DockStyle.Fill;
+		this.MPlayer.Enabled = true;
+		this.MPlayer.Location = new System.Drawing.Point(0, 0);
+		this.MPlayer.Name = "axWindowsMediaPlayer1";
+		this.MPlayer.OcxState = (System.Windows.Forms.AxHost.State)resources.GetObject("axWindowsMediaPlayer1.OcxState");
+		this.MPlayer.Size = new System.Drawing.Size(447, 385);
+		this.MPlayer.TabIndex = 0;
 		//
 		// PlayerForm
 		//
 		this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
 		this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 		this.ClientSize = new System.Drawing.Size(447, 385);
-		this.Controls.Add(this.axWindowsMediaPlayer1);
+		this.Controls.Add(this.MPlayer);
 		this.Name = "PlayerForm";
 		this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 		this.Text = "Windows Media Player";
 		this.Load += new System.EventHandler(this.PlayerForm_Load);
-		((System.ComponentModel.ISupportInitialize)this.axWindowsMediaPlayer1).EndInit();
+		((System.ComponentModel.ISupportInitialize)this.MPlayer).EndInit();
 		this.ResumeLayout(false);
 	}
 }
