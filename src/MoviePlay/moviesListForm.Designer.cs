@@ -679,8 +679,6 @@ namespace MoviePlay
         internal System.Windows.Forms.ToolStripSeparator ToolStripSeparator5;
         internal System.Windows.Forms.ToolStripMenuItem SendToMenuItem;
         internal System.Windows.Forms.FolderBrowserDialog SendToDialog;
-        internal MoviePlay.MoviesDataSet MoviesDataSet1;
-        internal MoviePlay.MoviesDataSetTableAdapters.MoviesTableAdapter MoviesTableAdapter1;
         private MoviePlay.MoviesDataSet moviesDataSet;
         private MoviePlay.MoviesDataSetTableAdapters.MoviesTableAdapter moviesTableAdapter;
         private System.Windows.Forms.DataGridViewImageColumn Poster;
